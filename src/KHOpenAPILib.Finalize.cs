@@ -1,5 +1,3 @@
-using System;
-using System.Runtime.InteropServices;
 namespace KHOpenAPILib
 {
 	internal sealed partial class _DKHOpenAPIEvents_EventProvider
