@@ -4,9 +4,9 @@ namespace KHOpenAPILib {
     using System.Runtime.CompilerServices;
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("KHOpenAPILib._DKHOpenAPIEvents\0\0")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("A1574A0D-6BFA-4BD7-9020-DED88711818D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class KHOpenAPIClass : KHOpenAPILib._DKHOpenAPI, KHOpenAPILib.KHOpenAPI, KHOpenAPILib._DKHOpenAPIEvents_Event {
@@ -483,8 +483,8 @@ namespace KHOpenAPILib {
         public virtual extern event KHOpenAPILib._DKHOpenAPIEvents_OnReceiveConditionVerEventHandler OnReceiveConditionVer;
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("B1866A5A-747D-4005-A7A9-D76FACEE7FDC")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _DKHOpenAPI {
@@ -882,8 +882,8 @@ namespace KHOpenAPILib {
     public interface KHOpenAPI : KHOpenAPILib._DKHOpenAPI, KHOpenAPILib._DKHOpenAPIEvents_Event {
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("7335F12D-8973-4BD5-B7F0-12DF03D175B7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _DKHOpenAPIEvents {
@@ -958,7 +958,7 @@ namespace KHOpenAPILib {
     }
     
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(KHOpenAPILib._DKHOpenAPIEvents), typeof(KHOpenAPILib._DKHOpenAPIEvents_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface _DKHOpenAPIEvents_Event {
         
