@@ -184,11 +184,10 @@ namespace KHOpenAPILib
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
 			System.Guid tmpguid;
-			// IID of the event interface, given in the byte order the Guid byte-array constructor
-			// expects.
-			tmpguid = new System.Guid(new byte[] {45, 241, 53, 115, 115, 137, 213, 75, 183, 240, 18, 223, 3, 209, 117, 183});
+			// IID of the event interface.
+			tmpguid = typeof(_DKHOpenAPIEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out tmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+			m_ConnectionPoint = tmp;
 			// A fresh, empty list; this only happens on first use or after the last sink was
 			// removed, so no live sink is lost.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
