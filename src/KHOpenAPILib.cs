@@ -136,8 +136,8 @@ namespace KHOpenAPILib
 		
 		/// <summary>
 		/// Internal, so only code in this assembly, here the provider's add accessors, creates
-		/// sinks. These assignments match the field defaults; the add accessor fills in the cookie
-		/// and one delegate after Advise returns.
+		/// sinks. These assignments match the field defaults; Advise fills in the cookie, and the add
+		/// accessor one delegate after it returns.
 		/// </summary>
 		internal _DKHOpenAPIEvents_SinkHelper()
 		{
@@ -210,12 +210,9 @@ namespace KHOpenAPILib
 					}
 					_DKHOpenAPIEvents_SinkHelper EventSink;
 					EventSink = new _DKHOpenAPIEvents_SinkHelper();
-					int Cookie;
-					Cookie = 0;
 					// If Advise throws, the sink is never added to the list, so there is nothing
 					// left to remove.
-					this.m_ConnectionPoint.Advise(EventSink, out Cookie);
-					EventSink.m_dwCookie = Cookie;
+					this.m_ConnectionPoint.Advise(EventSink, out EventSink.m_dwCookie);
 					EventSink.m_OnReceiveTrDataDelegate = value;
 					this.m_aEventSinkHelpers.Add(EventSink);
 				}
@@ -281,10 +278,7 @@ namespace KHOpenAPILib
 					}
 					_DKHOpenAPIEvents_SinkHelper EventSink;
 					EventSink = new _DKHOpenAPIEvents_SinkHelper();
-					int Cookie;
-					Cookie = 0;
-					this.m_ConnectionPoint.Advise(EventSink, out Cookie);
-					EventSink.m_dwCookie = Cookie;
+					this.m_ConnectionPoint.Advise(EventSink, out EventSink.m_dwCookie);
 					EventSink.m_OnReceiveRealDataDelegate = value;
 					this.m_aEventSinkHelpers.Add(EventSink);
 				}
@@ -333,10 +327,7 @@ namespace KHOpenAPILib
 					}
 					_DKHOpenAPIEvents_SinkHelper EventSink;
 					EventSink = new _DKHOpenAPIEvents_SinkHelper();
-					int Cookie;
-					Cookie = 0;
-					this.m_ConnectionPoint.Advise(EventSink, out Cookie);
-					EventSink.m_dwCookie = Cookie;
+					this.m_ConnectionPoint.Advise(EventSink, out EventSink.m_dwCookie);
 					EventSink.m_OnReceiveMsgDelegate = value;
 					this.m_aEventSinkHelpers.Add(EventSink);
 				}
@@ -382,10 +373,7 @@ namespace KHOpenAPILib
 					}
 					_DKHOpenAPIEvents_SinkHelper EventSink;
 					EventSink = new _DKHOpenAPIEvents_SinkHelper();
-					int Cookie;
-					Cookie = 0;
-					this.m_ConnectionPoint.Advise(EventSink, out Cookie);
-					EventSink.m_dwCookie = Cookie;
+					this.m_ConnectionPoint.Advise(EventSink, out EventSink.m_dwCookie);
 					EventSink.m_OnReceiveChejanDataDelegate = value;
 					this.m_aEventSinkHelpers.Add(EventSink);
 				}
@@ -431,10 +419,7 @@ namespace KHOpenAPILib
 					}
 					_DKHOpenAPIEvents_SinkHelper EventSink;
 					EventSink = new _DKHOpenAPIEvents_SinkHelper();
-					int Cookie;
-					Cookie = 0;
-					this.m_ConnectionPoint.Advise(EventSink, out Cookie);
-					EventSink.m_dwCookie = Cookie;
+					this.m_ConnectionPoint.Advise(EventSink, out EventSink.m_dwCookie);
 					EventSink.m_OnEventConnectDelegate = value;
 					this.m_aEventSinkHelpers.Add(EventSink);
 				}
@@ -479,10 +464,7 @@ namespace KHOpenAPILib
 					}
 					_DKHOpenAPIEvents_SinkHelper EventSink;
 					EventSink = new _DKHOpenAPIEvents_SinkHelper();
-					int Cookie;
-					Cookie = 0;
-					this.m_ConnectionPoint.Advise(EventSink, out Cookie);
-					EventSink.m_dwCookie = Cookie;
+					this.m_ConnectionPoint.Advise(EventSink, out EventSink.m_dwCookie);
 					EventSink.m_OnReceiveInvestRealDataDelegate = value;
 					this.m_aEventSinkHelpers.Add(EventSink);
 				}
@@ -528,10 +510,7 @@ namespace KHOpenAPILib
 					}
 					_DKHOpenAPIEvents_SinkHelper EventSink;
 					EventSink = new _DKHOpenAPIEvents_SinkHelper();
-					int Cookie;
-					Cookie = 0;
-					this.m_ConnectionPoint.Advise(EventSink, out Cookie);
-					EventSink.m_dwCookie = Cookie;
+					this.m_ConnectionPoint.Advise(EventSink, out EventSink.m_dwCookie);
 					EventSink.m_OnReceiveRealConditionDelegate = value;
 					this.m_aEventSinkHelpers.Add(EventSink);
 				}
@@ -576,10 +555,7 @@ namespace KHOpenAPILib
 					}
 					_DKHOpenAPIEvents_SinkHelper EventSink;
 					EventSink = new _DKHOpenAPIEvents_SinkHelper();
-					int Cookie;
-					Cookie = 0;
-					this.m_ConnectionPoint.Advise(EventSink, out Cookie);
-					EventSink.m_dwCookie = Cookie;
+					this.m_ConnectionPoint.Advise(EventSink, out EventSink.m_dwCookie);
 					EventSink.m_OnReceiveTrConditionDelegate = value;
 					this.m_aEventSinkHelpers.Add(EventSink);
 				}
@@ -625,10 +601,7 @@ namespace KHOpenAPILib
 					}
 					_DKHOpenAPIEvents_SinkHelper EventSink;
 					EventSink = new _DKHOpenAPIEvents_SinkHelper();
-					int Cookie;
-					Cookie = 0;
-					this.m_ConnectionPoint.Advise(EventSink, out Cookie);
-					EventSink.m_dwCookie = Cookie;
+					this.m_ConnectionPoint.Advise(EventSink, out EventSink.m_dwCookie);
 					EventSink.m_OnReceiveConditionVerDelegate = value;
 					this.m_aEventSinkHelpers.Add(EventSink);
 				}
